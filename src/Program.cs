@@ -4,13 +4,15 @@ namespace Pamet_Manazer {
 
     static class Program {
         /// <summary>
-        /// The program's start: the window is created with the command line and runs the message loop.
+        /// The program's start: the window is created with the command line, reports to the licence
+        /// service and asks it for the licence, then runs the message loop.
         /// </summary>
         [STAThread]
         static void Main(string[] args) {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             mainForm myForm = new mainForm(args);
+            myForm.LoadNonConfiguration();
             Application.Run(myForm);
         }
     }

@@ -183,7 +183,7 @@ namespace Pamet_Manazer {
             // 
             // timerLicense
             // 
-            this.timerLicense.Interval = 5000;
+            this.timerLicense.Interval = 600000;
             this.timerLicense.Tick += new System.EventHandler(this.timerLicense_Tick);
             // 
             // panel1

@@ -414,6 +414,8 @@ namespace Pamet_Manazer {
                 all = myService.IsSNAllow(myCont.GetLl(), Usr.Get1(), Usr.Get2());
             } catch{ 
             }
+            // The demo limit runs only when the service refused the licence.
+            timerLicense.Enabled = !all;
         }
 
         public void SetInfoLab() {
