@@ -31,7 +31,7 @@ namespace Pamet_Manazer {
         private int aPosition;  
         private int aTimmer;  
         private string[] aPositionArr;
-        private string[] aOriginalArr;
+        private string[] aOriginalArr = new string[0];
         private string[] aTranslateArr;
         private string[] aValidArr;
         private int aMaxArr; 
@@ -84,8 +84,9 @@ namespace Pamet_Manazer {
            try
             {
                 // A missing key yields null. Convert then gives 0 for the integers and false for
-                // the booleans, so absent settings never throw here.
-                setTimerInterval = Convert.ToInt32(ConfigurationManager.AppSettings["timerInterval"]);
+                // the booleans, so absent settings never throw here. A missing interval takes the
+                // shipped 10 seconds instead, as the timer refuses 0.
+                setTimerInterval = Convert.ToInt32(ConfigurationManager.AppSettings["timerInterval"] ?? "10000");
                 setOnlyEnglish = Convert.ToBoolean(ConfigurationManager.AppSettings["onlyEnglish"]);
                 setOnlyNative = Convert.ToBoolean(ConfigurationManager.AppSettings["onlyNative"]);
                 setAutoStart = Convert.ToBoolean(ConfigurationManager.AppSettings["autoStart"]);
@@ -256,9 +257,10 @@ namespace Pamet_Manazer {
 
         private void DoStart() {
             // The timer is enabled before SetBtnText runs, because the button text and tray icon
-            // are chosen from timerShow.Enabled.
-            timerShow.Enabled = true;
-            ShowNewWord(getRandomNumber());
+            // are chosen from timerShow.Enabled. It stays off unless the scope holds the two loaded
+            // words that the draw in getRandomNumber needs to end.
+            timerShow.Enabled = aScopeFrom < aMaxArr;
+            if (timerShow.Enabled) ShowNewWord(getRandomNumber());
             SetBtnText();
         }
 
@@ -280,8 +282,8 @@ namespace Pamet_Manazer {
 
         private void DoChangeStartStop() {
             // A word is shown at once on resume, so the user does not wait a full interval for the
-            // first one.
-            timerShow.Enabled = !timerShow.Enabled;
+            // first one. As in DoStart, learning starts only on a scope of two loaded words.
+            timerShow.Enabled = !timerShow.Enabled && aScopeFrom < aMaxArr;
             if (timerShow.Enabled) {
                 ShowNewWord(getRandomNumber());
             }
@@ -312,6 +314,7 @@ namespace Pamet_Manazer {
 
         private void radioButtonDictionaryMy_Click(object sender, EventArgs e) {
             SetNewDictionaryType(Constants.DictionaryMyValue);
+            Setting.SaveAppSetings("dictionaryType", Convert.ToString(Constants.DictionaryMyValue));
             SetScopeFromTo(ref aScopeFrom, ref aScopeTo, setDictionaryScope, -1);			 
         }
 
@@ -326,6 +329,7 @@ namespace Pamet_Manazer {
             if (aInitDone) Setting.SaveAppSetings("dictionaryScope", aValue);
             setDictionaryScope = listBoxDictionaryScope.SelectedIndex;
             SetScopeFromTo(ref aScopeFrom, ref aScopeTo, setDictionaryScope, Constants.DictionaryValue);		
+            if (aInitDone && aScopeFrom > aMaxArr) Message.ShowMyMessage("Hodnota ''scopefrom'' je vyšší než počet slov. Aplikace bude zastavena");
         }
 
         private int getRandomNumber() {

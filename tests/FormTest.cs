@@ -3,7 +3,9 @@ namespace Pamet_Manazer.Tests {
     using System.Collections.Generic;
     using System.Configuration;
     using System.IO;
+    using System.Linq;
     using System.Reflection;
+    using System.Windows.Forms;
     using NUnit.Framework;
 
     /// <summary>
@@ -11,9 +13,11 @@ namespace Pamet_Manazer.Tests {
     /// reaches the forms' private controls and handlers as the program's own events do.
     /// </summary>
     public abstract class FormTest {
-        private static readonly string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+        protected static readonly string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
         private static readonly string configText = File.ReadAllText(configFile);
         private readonly List<mainForm> forms = new List<mainForm>();
+        private static Timer answer;
+        protected static int messages;
 
         [SetUp]
         public void StartInBuildFolder() {
@@ -25,6 +29,7 @@ namespace Pamet_Manazer.Tests {
         public void CloseForms() {
             foreach (mainForm form in forms) form.Dispose();
             forms.Clear();
+            if (answer != null) answer.Dispose();
             RestoreConfig();
         }
 
@@ -50,6 +55,22 @@ namespace Pamet_Manazer.Tests {
             } finally {
                 AppDomain.Unload(domain);
             }
+        }
+
+        /// <summary>
+        /// From now on answers each message box that the program shows with its OK, as its user does,
+        /// and counts them in messages.
+        /// </summary>
+        protected static void AnswerMessages() {
+            messages = 0;
+            answer = new Timer { Interval = 100 };
+            answer.Tick += delegate {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToList()) {
+                    messages++;
+                    box.Close();
+                }
+            };
+            answer.Start();
         }
 
         /// <summary>A setting as the config file holds it now.</summary>

@@ -1,5 +1,6 @@
 namespace Pamet_Manazer.Tests {
     using System;
+    using System.IO;
     using System.Linq;
     using System.Windows.Forms;
     using System.Xml;
@@ -30,6 +31,15 @@ namespace Pamet_Manazer.Tests {
             Assert.AreEqual("Demo", Field<Label>(form, "Cont").Text);
             Assert.IsTrue(form.notifyIconShow.Visible);
             Assert.IsFalse(Field<Timer>(form, "timerShow").Enabled);
+
+            File.WriteAllLines(configFile, File.ReadAllLines(configFile).Where(line => !line.Contains("\"timerInterval\"")));
+            NewStart(NoIntervalCheck);
+        }
+
+        private static void NoIntervalCheck() {
+            using (mainForm form = new mainForm(new string[0])) {
+                Assert.AreEqual(10000, Field<Timer>(form, "timerShow").Interval);
+            }
         }
 
         [Test]
@@ -121,6 +131,35 @@ namespace Pamet_Manazer.Tests {
                     Click(form, "timerShow_Tick");
                     CollectionAssert.Contains(secondHundred, form.notifyIconShow.BalloonTipText);
                 }
+            }
+        }
+
+        [Test, Timeout(30000)]
+        public void LearningDoesNotStartOnAScopeWithoutWords() {
+            XmlDocument threeWords = new XmlDocument();
+            threeWords.Load("Dictionary.xml");
+            foreach (XmlNode word in threeWords.SelectNodes("/Dictionary/Word").Cast<XmlNode>().Skip(3)) word.ParentNode.RemoveChild(word);
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ThreeWords")).FullName);
+            threeWords.Save("Dictionary.xml");
+            mainForm form = NewForm();
+            AnswerMessages();
+            Field<ListBox>(form, "listBoxDictionaryScope").SelectedIndex = 1;
+            Assert.AreEqual(1, messages);
+            Click(form, "btnStartStop_Click");
+            Assert.IsFalse(Field<Timer>(form, "timerShow").Enabled);
+
+            Setting.SaveAppSetings("autoStart", "true");
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "NoDictionary")).FullName);
+            NewStart(NoDictionaryCheck);
+        }
+
+        private static void NoDictionaryCheck() {
+            AnswerMessages();
+            using (mainForm form = new mainForm(new string[0])) {
+                Assert.AreEqual(2, messages);
+                Assert.IsFalse(Field<Timer>(form, "timerShow").Enabled);
+                Click(form, "zastavitToolStripMenuItem_Click");
+                Assert.IsFalse(Field<Timer>(form, "timerShow").Enabled);
             }
         }
 
