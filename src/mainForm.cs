@@ -107,7 +107,7 @@ namespace Pamet_Manazer {
         private void SetAppBySettings() {
 
             switch (setDictionaryType) {
-                case 1:
+                case Constants.DictionaryValue:
                     SetDictionary(setDictionaryType);
                     this.radioButtonDictionary.Checked = true;
                     listBoxDictionaryScope.Items.Clear();
@@ -122,7 +122,7 @@ namespace Pamet_Manazer {
                         iRangItem = iRangItem + 100;
                     }
                     break;
-                case 2:
+                case Constants.DictionaryMyValue:
                     SetDictionary(setDictionaryType);
                     this.radioButtonDictionaryMy.Checked = true;
                     break;
@@ -158,10 +158,10 @@ namespace Pamet_Manazer {
 
         private void SetDictionary(int aType) {
             switch (aType) {
-                case 1:
+                case Constants.DictionaryValue:
                     setDictionary = Constants.Dictionary;
                     break;
-                case 2:
+                case Constants.DictionaryMyValue:
                     setDictionary = Constants.DictionaryMy;
                     break;
             }
