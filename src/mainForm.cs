@@ -378,11 +378,9 @@ namespace Pamet_Manazer {
         }
 
         private void btnSetup_Click(object sender, EventArgs e) {
-            int timerInterval = setTimerInterval;         
-			FormSetup myForm = new FormSetup(timerInterval, setOnlyEnglish, setOnlyNative);   
+			FormSetup myForm = new FormSetup(setTimerInterval, setOnlyEnglish, setOnlyNative);   
             
 			myForm.ShowDialog();
-            setTimerInterval = timerInterval;
         }
 
         private void btn_Directory_Click(object sender, EventArgs e) {
